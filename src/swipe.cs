@@ -26,9 +26,9 @@ public class swipe : MonoBehaviour {
          {
              // Swipe end picks one action: left drag over 80 px turns -90, right drag over 80 px
              // turns +90, else upward drag over 80 px adds an impulse; horizontal wins.
-             if (!(fp.x - lp.x <= 80)) player.Rotate(0, -90, 0);
-             else if (!(fp.x - lp.x >= -80)) player.Rotate(0, 90, 0);
-             else if (!(fp.y - lp.y >= -80)) GetComponent<Rigidbody>().AddForce(new Vector3(0, 100, 0), ForceMode.Impulse);
+             if (fp.x - lp.x > 80) player.Rotate(0, -90, 0);
+             else if (fp.x - lp.x < -80) player.Rotate(0, 90, 0);
+             else if (fp.y - lp.y < -80) GetComponent<Rigidbody>().AddForce(new Vector3(0, 100, 0), ForceMode.Impulse);
          }
      }
     }
